@@ -27,9 +27,10 @@ namespace Bear_AC
             Thread.Sleep(1000);
             Console.WriteLine(File.Exists(clientDir) ? "Files exists. Starting game" : "Files does not exist. Please reinstall game");
             Thread.Sleep(500);
-            // Runs whether or not the check above found the file. On .NET Framework, Process.Start
+            // On .NET Framework, Process.Start
             // uses the shell by default, which is what lets a .cmd script start.
-            Process.Start(clientDir);
+            if (File.Exists(clientDir))
+                Process.Start(clientDir);
         }
     }
 }
