@@ -12,7 +12,7 @@ namespace Bear_AC
         /// executable's folder.
         /// </summary>
         static string filesDir = ".\\bin\\";
-        static string clientDir = ".\\bin\\client.cmd";
+        static string clientPath = ".\\bin\\client.cmd";
         static void Main(string[] args)
         {
             Console.Title = "BearAntiCheat -- Loader";
@@ -25,12 +25,12 @@ namespace Bear_AC
             Console.WriteLine("Bears are running");
             Console.WriteLine("Checking game files...");
             Thread.Sleep(1000);
-            Console.WriteLine(File.Exists(clientDir) ? "Files exists. Starting game" : "Files does not exist. Please reinstall game");
+            Console.WriteLine(File.Exists(clientPath) ? "Files exists. Starting game" : "Files does not exist. Please reinstall game");
             Thread.Sleep(500);
             // On .NET Framework, Process.Start
             // uses the shell by default, which is what lets a .cmd script start.
-            if (File.Exists(clientDir))
-                Process.Start(clientDir);
+            if (File.Exists(clientPath))
+                Process.Start(clientPath);
         }
     }
 }
